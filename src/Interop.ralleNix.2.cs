@@ -633,14 +633,37 @@ namespace ralleNix
             new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
       }
       /// <summary>
-      /// SuppressFinalize after the explicit call keeps the garbage collector from running the
-      /// finalizer again for this instance.
+      /// Under the lock, unadvises every helper still listed, empties the list and releases the
+      /// connection point, so the next add_ runs Init again. This class has no finalizer;
+      /// SuppressFinalize is kept from the generated pattern.
       /// </summary>
       public void Dispose()
       {
-         this.Finalize();
+         lock (this)
+         {
+            if (this.m_ConnectionPoint != null)
+            {
+               foreach (ITabletEvents2_SinkHelper ESH in this.m_aEventSinkHelpers)
+               {
+                  this.m_ConnectionPoint.Unadvise(ESH.m_dwCookie);
+               }
+               this.m_aEventSinkHelpers.Clear();
+               System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+               this.m_ConnectionPoint = null;
+            }
+         }
          System.GC.SuppressFinalize(this);
       }
+      event ITabletEvents2_onGetReportExceptionEventHandler ITabletEvents2_Event.onGetReportException { add { this.add_onGetReportException(value); } remove { this.remove_onGetReportException(value); } }
+      event ITabletEvents2_onUnhandledReportDataEventHandler ITabletEvents2_Event.onUnhandledReportData { add { this.add_onUnhandledReportData(value); } remove { this.remove_onUnhandledReportData(value); } }
+      event ITabletEvents2_onPenDataEventHandler ITabletEvents2_Event.onPenData { add { this.add_onPenData(value); } remove { this.remove_onPenData(value); } }
+      event ITabletEvents2_onPenDataOptionEventHandler ITabletEvents2_Event.onPenDataOption { add { this.add_onPenDataOption(value); } remove { this.remove_onPenDataOption(value); } }
+      event ITabletEvents2_onPenDataEncryptedEventHandler ITabletEvents2_Event.onPenDataEncrypted { add { this.add_onPenDataEncrypted(value); } remove { this.remove_onPenDataEncrypted(value); } }
+      event ITabletEvents2_onPenDataEncryptedOptionEventHandler ITabletEvents2_Event.onPenDataEncryptedOption { add { this.add_onPenDataEncryptedOption(value); } remove { this.remove_onPenDataEncryptedOption(value); } }
+      event ITabletEvents2_onDevicePublicKeyEventHandler ITabletEvents2_Event.onDevicePublicKey { add { this.add_onDevicePublicKey(value); } remove { this.remove_onDevicePublicKey(value); } }
+      event ITabletEvents2_onPenDataTimeCountSequenceEventHandler ITabletEvents2_Event.onPenDataTimeCountSequence { add { this.add_onPenDataTimeCountSequence(value); } remove { this.remove_onPenDataTimeCountSequence(value); } }
+      event ITabletEvents2_onPenDataTimeCountSequenceEncryptedEventHandler ITabletEvents2_Event.onPenDataTimeCountSequenceEncrypted { add { this.add_onPenDataTimeCountSequenceEncrypted(value); } remove { this.remove_onPenDataTimeCountSequenceEncrypted(value); } }
+      event ITabletEvents2_onEncryptionStatusEventHandler ITabletEvents2_Event.onEncryptionStatus { add { this.add_onEncryptionStatus(value); } remove { this.remove_onEncryptionStatus(value); } }
    }
    /// <summary>
    /// ClassInterfaceType.None exposes only the implemented event interface to COM, and FHidden

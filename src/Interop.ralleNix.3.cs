@@ -410,12 +410,22 @@ namespace ralleNix {
 		}
 		
 		/// <summary>
-		/// Runs the finalizer's cleanup right away, then suppresses finalization so that cleanup
-		/// does not run a second time during collection.
+		/// Under the lock, unadvises every sink still listed, empties the list and releases the
+		/// connection point, so the next add runs Init again. This class has no finalizer;
+		/// SuppressFinalize is kept from the generated pattern.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			lock(this) {
+				if (m_ConnectionPoint != null) {
+					foreach (ITabletEvents_SinkHelper tmp_SinkHelper_ in m_aEventSinkHelpers) {
+						m_ConnectionPoint.Unadvise(tmp_SinkHelper_.m_dwCookie);
+					}
+					m_aEventSinkHelpers.Clear();
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -661,12 +661,25 @@ namespace ralleNix
         }
 
         /// <summary>
-        /// Runs Finalize directly, then SuppressFinalize stops the garbage collector from calling
-        /// it a second time for this object.
+        /// Under the lock, unadvises every sink still listed, empties the list and releases the
+        /// connection point, so the next add calls Init again. This class has no finalizer;
+        /// SuppressFinalize is kept from the generated pattern.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IReportHandlerEvents_SinkHelper EventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
+                    }
+                    m_aEventSinkHelpers.Clear();
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                }
+            }
             GC.SuppressFinalize(((object)(this)));
         }
     }

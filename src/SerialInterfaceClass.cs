@@ -295,6 +295,8 @@ namespace ralleNix
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
 		extern global::ralleNix.IErrorCode global::ralleNix.ISerialInterface.connect([global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName, [global::System.Runtime.InteropServices.In()] bool useCrc);
+
+		public virtual extern event global::ralleNix.IInterfaceEvents_onReportEventHandler onReport;
 	}
 #pragma warning restore 1591
 }

@@ -16,7 +16,7 @@ namespace ralleNix
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("ralleNix.ITabletEvents2\0ralleNix.ITabletEvents\0\0")]
-    public class TabletClass : ITablet4, Tablet, ITabletEvents2_Event, ITablet3, ITablet2, ITablet, ITabletEvents_Event
+    public class TabletClass : ITablet4, Tablet, ITabletEvents2_Event, ITablet3, ITablet2, ITablet
     {
         /// <summary>
         /// Each DispId must equal the number the component publishes for that member, because
@@ -457,6 +457,21 @@ namespace ralleNix
         extern void ITablet.setBacklightBrightness([In] ushort backlightBrightness);
         extern byte ITablet.getPenDataOptionMode();
         extern void ITablet.setPenDataOptionMode([In] byte penDataOptionMode);
+        /// <summary>
+        /// Events of the default source interface. The runtime hands each add and remove to the
+        /// provider named on ITabletEvents2_Event. C# cannot declare a second, same-named extern event set
+        /// here, so ITabletEvents_Event is reached by casting, as the runtime allows for source interfaces.
+        /// </summary>
+        public virtual extern event ITabletEvents2_onGetReportExceptionEventHandler onGetReportException;
+        public virtual extern event ITabletEvents2_onUnhandledReportDataEventHandler onUnhandledReportData;
+        public virtual extern event ITabletEvents2_onPenDataEventHandler onPenData;
+        public virtual extern event ITabletEvents2_onPenDataOptionEventHandler onPenDataOption;
+        public virtual extern event ITabletEvents2_onPenDataEncryptedEventHandler onPenDataEncrypted;
+        public virtual extern event ITabletEvents2_onPenDataEncryptedOptionEventHandler onPenDataEncryptedOption;
+        public virtual extern event ITabletEvents2_onDevicePublicKeyEventHandler onDevicePublicKey;
+        public virtual extern event ITabletEvents2_onPenDataTimeCountSequenceEventHandler onPenDataTimeCountSequence;
+        public virtual extern event ITabletEvents2_onPenDataTimeCountSequenceEncryptedEventHandler onPenDataTimeCountSequenceEncrypted;
+        public virtual extern event ITabletEvents2_onEncryptionStatusEventHandler onEncryptionStatus;
     }
     #endregion
 }

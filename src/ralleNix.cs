@@ -120,11 +120,26 @@ namespace ralleNix
 
 		public void Dispose()
 		{
-			// GC.SuppressFinalize after the explicit call keeps the runtime from finalizing this
-			// object again later.
-			this.Finalize();
+			// Under the lock: every helper still listed is unadvised, the list is emptied and the
+			// connection point released, so the next add calls Init again. This class has no
+			// finalizer; GC.SuppressFinalize is kept from the generated pattern.
+			lock (this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (IInterfaceEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					this.m_aEventSinkHelpers.Clear();
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
+
+		event IInterfaceEvents_onReportEventHandler IInterfaceEvents_Event.onReport { add { this.add_onReport(value); } remove { this.remove_onReport(value); } }
 
 		/// <summary>
 		/// Runs only with the provider lock held, from an add method that found no connection
@@ -729,10 +744,34 @@ namespace ralleNix
 
 		public void Dispose()
 		{
-			// GC.SuppressFinalize after the explicit call keeps the finalizer from running again.
-			this.Finalize();
+			// Under the lock: every helper still listed is unadvised, the list is emptied and the
+			// connection point released, so the next add calls Init again. This class has no
+			// finalizer; GC.SuppressFinalize is kept from the generated pattern.
+			lock (this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (IReportHandlerEvents2_SinkHelper helper in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					this.m_aEventSinkHelpers.Clear();
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
+
+		event IReportHandlerEvents2_onPenDataEventHandler IReportHandlerEvents2_Event.onPenData { add { this.add_onPenData(value); } remove { this.remove_onPenData(value); } }
+		event IReportHandlerEvents2_onPenDataOptionEventHandler IReportHandlerEvents2_Event.onPenDataOption { add { this.add_onPenDataOption(value); } remove { this.remove_onPenDataOption(value); } }
+		event IReportHandlerEvents2_onPenDataEncryptedEventHandler IReportHandlerEvents2_Event.onPenDataEncrypted { add { this.add_onPenDataEncrypted(value); } remove { this.remove_onPenDataEncrypted(value); } }
+		event IReportHandlerEvents2_onPenDataEncryptedOptionEventHandler IReportHandlerEvents2_Event.onPenDataEncryptedOption { add { this.add_onPenDataEncryptedOption(value); } remove { this.remove_onPenDataEncryptedOption(value); } }
+		event IReportHandlerEvents2_onDevicePublicKeyEventHandler IReportHandlerEvents2_Event.onDevicePublicKey { add { this.add_onDevicePublicKey(value); } remove { this.remove_onDevicePublicKey(value); } }
+		event IReportHandlerEvents2_onDecryptEventHandler IReportHandlerEvents2_Event.onDecrypt { add { this.add_onDecrypt(value); } remove { this.remove_onDecrypt(value); } }
+		event IReportHandlerEvents2_onPenDataTimeCountSequenceEventHandler IReportHandlerEvents2_Event.onPenDataTimeCountSequence { add { this.add_onPenDataTimeCountSequence(value); } remove { this.remove_onPenDataTimeCountSequence(value); } }
+		event IReportHandlerEvents2_onPenDataTimeCountSequenceEncryptedEventHandler IReportHandlerEvents2_Event.onPenDataTimeCountSequenceEncrypted { add { this.add_onPenDataTimeCountSequenceEncrypted(value); } remove { this.remove_onPenDataTimeCountSequenceEncrypted(value); } }
+		event IReportHandlerEvents2_onEncryptionStatusEventHandler IReportHandlerEvents2_Event.onEncryptionStatus { add { this.add_onEncryptionStatus(value); } remove { this.remove_onEncryptionStatus(value); } }
 
 		/// <summary>
 		/// Called only with the lock held, by an add method that found no connection point.
