@@ -63,7 +63,7 @@ namespace ralleNix.Example
 				}
 				foreach (var subscription in subscriptions)
 				{
-					Guarded(() => subscription.Event.RemoveEventHandler(provider, subscription.Handler), "last -=", host, source);
+					Guarded(() => subscription.Event.GetRemoveMethod().Invoke(provider, BindingFlags.DoNotWrapExceptions, null, new object[] { subscription.Handler }, null), "last -=", host, source);
 				}
 				Guarded(() => ((IDisposable)provider).Dispose(), "Dispose", host, source);
 			}
@@ -80,16 +80,11 @@ namespace ralleNix.Example
 			{
 				action();
 			}
-			catch (Exception e) when (Unwrap(e) is PlatformNotSupportedException || Unwrap(e) is ArgumentException)
+			catch (Exception e) when (e is PlatformNotSupportedException || e is ArgumentException)
 			{
 				Console.WriteLine("  " + what + ": " + host.SinkCount(source) + " sinks left; releasing the connection point needs a real COM object ("
-					+ Unwrap(e).GetType().Name + ")");
+					+ e.GetType().Name + ")");
 			}
-		}
-
-		private static Exception Unwrap(Exception e)
-		{
-			return e is TargetInvocationException && e.InnerException != null ? e.InnerException : e;
 		}
 
 		private static object Parse(Type type, string[] words)
