@@ -108,6 +108,12 @@ namespace ralleNix.Tests
 			Assert.Equal(0, channel.Sinks);
 			handlers.ForEach(added => channel.Raise(added.channelEvent));
 			Assert.All(handlers, added => Assert.Empty(added.handler.Received));
+
+			var addedAfterDispose = new Recorder();
+			channel.Add(addedAfterDispose.For(channel.Event));
+			Assert.Equal(1, channel.Sinks);
+			channel.Raise();
+			Assert.Single(addedAfterDispose.Received);
 		}
 
 		/// <summary>One channel's provider on a fresh stand-in host, and the event a test works on.</summary>
