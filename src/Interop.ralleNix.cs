@@ -51,11 +51,10 @@ namespace ralleNix
         public void onGetReportException(ITabletEventsException exception)
         {
             // The null check makes a sink that was created for some other callback ignore this
-            // one; the return inside the branch changes nothing because no code follows it.
-            if ((((this.m_onGetReportExceptionDelegate) != (null)) == true))
+            // one.
+            if (this.m_onGetReportExceptionDelegate != null)
             {
                 this.m_onGetReportExceptionDelegate(exception);
-                return;
             }
         }
 
@@ -65,10 +64,9 @@ namespace ralleNix
         /// </summary>
         public void onUnhandledReportData(Array report)
         {
-            if ((((this.m_onUnhandledReportDataDelegate) != (null)) == true))
+            if (this.m_onUnhandledReportDataDelegate != null)
             {
                 this.m_onUnhandledReportDataDelegate(report);
-                return;
             }
         }
 
@@ -78,37 +76,33 @@ namespace ralleNix
         /// </summary>
         public void onPenData(IPenData penData)
         {
-            if ((((this.m_onPenDataDelegate) != (null)) == true))
+            if (this.m_onPenDataDelegate != null)
             {
                 this.m_onPenDataDelegate(penData);
-                return;
             }
         }
 
         public void onPenDataOption(IPenDataOption penDataOption)
         {
-            if ((((this.m_onPenDataOptionDelegate) != (null)) == true))
+            if (this.m_onPenDataOptionDelegate != null)
             {
                 this.m_onPenDataOptionDelegate(penDataOption);
-                return;
             }
         }
 
         public void onPenDataEncrypted(IPenDataEncrypted penDataEncrypted)
         {
-            if ((((this.m_onPenDataEncryptedDelegate) != (null)) == true))
+            if (this.m_onPenDataEncryptedDelegate != null)
             {
                 this.m_onPenDataEncryptedDelegate(penDataEncrypted);
-                return;
             }
         }
 
         public void onPenDataEncryptedOption(IPenDataEncryptedOption penDataEncryptedOption)
         {
-            if ((((this.m_onPenDataEncryptedOptionDelegate) != (null)) == true))
+            if (this.m_onPenDataEncryptedOptionDelegate != null)
             {
                 this.m_onPenDataEncryptedOptionDelegate(penDataEncryptedOption);
-                return;
             }
         }
 
@@ -118,37 +112,33 @@ namespace ralleNix
         /// </summary>
         public void onDevicePublicKey(Array key)
         {
-            if ((((this.m_onDevicePublicKeyDelegate) != (null)) == true))
+            if (this.m_onDevicePublicKeyDelegate != null)
             {
                 this.m_onDevicePublicKeyDelegate(key);
-                return;
             }
         }
 
         public void onPenDataTimeCountSequence(IPenDataTimeCountSequence penDataTimeCountSequence)
         {
-            if ((((this.m_onPenDataTimeCountSequenceDelegate) != (null)) == true))
+            if (this.m_onPenDataTimeCountSequenceDelegate != null)
             {
                 this.m_onPenDataTimeCountSequenceDelegate(penDataTimeCountSequence);
-                return;
             }
         }
 
         public void onPenDataTimeCountSequenceEncrypted(IPenDataTimeCountSequenceEncrypted penDataTimeCountSequenceEncrypted)
         {
-            if ((((this.m_onPenDataTimeCountSequenceEncryptedDelegate) != (null)) == true))
+            if (this.m_onPenDataTimeCountSequenceEncryptedDelegate != null)
             {
                 this.m_onPenDataTimeCountSequenceEncryptedDelegate(penDataTimeCountSequenceEncrypted);
-                return;
             }
         }
 
         public void onEncryptionStatus(IEncryptionStatus encryptionStatus)
         {
-            if ((((this.m_onEncryptionStatusDelegate) != (null)) == true))
+            if (this.m_onEncryptionStatusDelegate != null)
             {
                 this.m_onEncryptionStatusDelegate(encryptionStatus);
-                return;
             }
         }
 
@@ -201,13 +191,12 @@ namespace ralleNix
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint CP = null
-            ;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint point;
             // These 16 bytes form the interface identifier passed by ref to FindConnectionPoint;
             // changing any byte makes the lookup target a different interface.
-            Guid g = new Guid(new byte[16] {101, 77, 0, 32, 145, 226, 99, 75, 128, 98, 126, 153, 235, 210, 27, 223});
-            (((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target))).FindConnectionPoint(ref g, out CP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(CP));
+            Guid riid = new Guid(new byte[16] {101, 77, 0, 32, 145, 226, 99, 75, 128, 98, 126, 153, 235, 210, 27, 223});
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out point);
+            m_ConnectionPoint = point;
             // The list is created anew rather than cleared, so sinks from an earlier connection
             // are never carried over.
             m_aEventSinkHelpers = new ArrayList();
@@ -229,7 +218,7 @@ namespace ralleNix
                 {
                     // Connect on demand: this is true on first use and after the last handler was
                     // removed.
-                    if ((((m_ConnectionPoint) != (null)) != true))
+                    if (m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
@@ -239,10 +228,10 @@ namespace ralleNix
                     // Advise runs before the delegate is stored and before the sink joins the
                     // list. If Advise throws, the sink is discarded and the list is unchanged,
                     // although a connection point found by Init stays in place.
-                    this.m_ConnectionPoint.Advise(((object)(EventSink)), out cookie);
-                    (EventSink).m_dwCookie = cookie;
-                    (EventSink).m_onPenDataDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(EventSink)));
+                    this.m_ConnectionPoint.Advise(EventSink, out cookie);
+                    EventSink.m_dwCookie = cookie;
+                    EventSink.m_onPenDataDelegate = value;
+                    m_aEventSinkHelpers.Add(EventSink);
                 }
             }
             // Linear search from the front for the first sink whose pen-data slot equals value.
@@ -257,7 +246,7 @@ namespace ralleNix
                 {
                     // A null list means nothing is connected, so removing does nothing. A delegate
                     // that was never added is also ignored without error.
-                    if ((((this.m_aEventSinkHelpers) != (null)) == true))
+                    if (this.m_aEventSinkHelpers != null)
                     {
                         // count is read once and never updated after RemoveAt, but the loop breaks
                         // immediately after a removal, so the stale value is never used to index
@@ -265,7 +254,7 @@ namespace ralleNix
                         count = m_aEventSinkHelpers.Count;
                         i = 0;
 
-                        if ((((i < count) == true))) 
+                        if (i < count)
                         {
                             do
                             {
@@ -273,7 +262,7 @@ namespace ralleNix
                                 // Sinks created by other events have this slot null and are
                                 // skipped, so handlers of different events share one list without
                                 // matching each other.
-                                if ((((((EventSink.m_onPenDataDelegate) != (null)) == true) && (((((( EventSink.m_onPenDataDelegate)).Equals(( value))) == true) == true)) == true)))
+                                if (EventSink.m_onPenDataDelegate != null && EventSink.m_onPenDataDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(i);
                                     // Unadvise uses the cookie stored when the sink was added,
@@ -284,7 +273,7 @@ namespace ralleNix
                                     // and after RemoveAt the list holds 0 items, so the connection
                                     // is released; with two subscribers, count is 2 and the
                                     // connection stays.
-                                    if ((((count) <= (1)) == true))
+                                    if (count <= 1)
                                     {
                                         // Releasing the runtime callable wrapper and nulling both
                                         // fields makes the next add call Init and look the
@@ -301,8 +290,7 @@ namespace ralleNix
 
                                 i++;
                             }
-                            while ((((i) < (count)) == true));
-                            ;
+                            while (i < count);
                         }
                     }
                 }
@@ -322,17 +310,17 @@ namespace ralleNix
                 {
                     // As with every event here, the first option subscriber may be the one that
                     // triggers Init and opens the connection.
-                    if ((((m_ConnectionPoint) != (null)) != true))
+                    if (m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
 
                     EventSink = new IReportHandlerEvents_SinkHelper();
                     int cookie = 0;
-                    this.m_ConnectionPoint.Advise(((object)(EventSink)), out cookie);
-                    (EventSink).m_dwCookie = cookie;
-                    (EventSink).m_onPenDataOptionDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(EventSink)));
+                    this.m_ConnectionPoint.Advise(EventSink, out cookie);
+                    EventSink.m_dwCookie = cookie;
+                    EventSink.m_onPenDataOptionDelegate = value;
+                    m_aEventSinkHelpers.Add(EventSink);
                 }
             }
             remove
@@ -342,24 +330,24 @@ namespace ralleNix
                 IReportHandlerEvents_SinkHelper EventSink;
                 lock (this)
                 {
-                    if ((((this.m_aEventSinkHelpers) != (null)) == true))
+                    if (this.m_aEventSinkHelpers != null)
                     {
                         count = m_aEventSinkHelpers.Count;
                         i = 0;
 
-                        if ((((i < count) == true))) 
+                        if (i < count)
                         {
                             do
                             {
                                 EventSink = (IReportHandlerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                                if ((((((EventSink.m_onPenDataOptionDelegate) != (null)) == true) && (((((( EventSink.m_onPenDataOptionDelegate)).Equals(( value))) == true) == true)) == true)))
+                                if (EventSink.m_onPenDataOptionDelegate != null && EventSink.m_onPenDataOptionDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(i);
                                     this.m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
                                     // The release depends only on the shared list size, so
                                     // removing the last option handler releases the connection
                                     // only if no handler of any other event remains.
-                                    if ((((count) <= (1)) == true))
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
@@ -371,8 +359,7 @@ namespace ralleNix
 
                                 i++;
                             }
-                            while ((((i) < (count)) == true));
-                            ;
+                            while (i < count);
                         }
                     }
                 }
@@ -390,7 +377,7 @@ namespace ralleNix
                 IReportHandlerEvents_SinkHelper EventSink;
                 lock (this)
                 {
-                    if ((((m_ConnectionPoint) != (null)) != true))
+                    if (m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
@@ -399,10 +386,10 @@ namespace ralleNix
                     int cookie = 0;
                     // Each encrypted-data handler gets its own cookie, so two subscribers receive
                     // two independent callbacks from the device.
-                    this.m_ConnectionPoint.Advise(((object)(EventSink)), out cookie);
-                    (EventSink).m_dwCookie = cookie;
-                    (EventSink).m_onPenDataEncryptedDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(EventSink)));
+                    this.m_ConnectionPoint.Advise(EventSink, out cookie);
+                    EventSink.m_dwCookie = cookie;
+                    EventSink.m_onPenDataEncryptedDelegate = value;
+                    m_aEventSinkHelpers.Add(EventSink);
                 }
             }
             remove
@@ -412,24 +399,24 @@ namespace ralleNix
                 IReportHandlerEvents_SinkHelper EventSink;
                 lock (this)
                 {
-                    if ((((this.m_aEventSinkHelpers) != (null)) == true))
+                    if (this.m_aEventSinkHelpers != null)
                     {
                         count = m_aEventSinkHelpers.Count;
                         i = 0;
 
-                        if ((((i < count) == true))) 
+                        if (i < count)
                         {
                             do
                             {
                                 EventSink = (IReportHandlerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                                if ((((((EventSink.m_onPenDataEncryptedDelegate) != (null)) == true) && (((((( EventSink.m_onPenDataEncryptedDelegate)).Equals(( value))) == true) == true)) == true)))
+                                if (EventSink.m_onPenDataEncryptedDelegate != null && EventSink.m_onPenDataEncryptedDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(i);
                                     this.m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
                                     // Counts sinks of all events together, so the last encrypted
                                     // handler leaving does not disconnect while other handlers are
                                     // still listed.
-                                    if ((((count) <= (1)) == true))
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
@@ -441,8 +428,7 @@ namespace ralleNix
 
                                 i++;
                             }
-                            while ((((i) < (count)) == true));
-                            ;
+                            while (i < count);
                         }
                     }
                 }
@@ -460,17 +446,17 @@ namespace ralleNix
                 IReportHandlerEvents_SinkHelper EventSink;
                 lock (this)
                 {
-                    if ((((m_ConnectionPoint) != (null)) != true))
+                    if (m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
 
                     EventSink = new IReportHandlerEvents_SinkHelper();
                     int cookie = 0;
-                    this.m_ConnectionPoint.Advise(((object)(EventSink)), out cookie);
-                    (EventSink).m_dwCookie = cookie;
-                    (EventSink).m_onPenDataEncryptedOptionDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(EventSink)));
+                    this.m_ConnectionPoint.Advise(EventSink, out cookie);
+                    EventSink.m_dwCookie = cookie;
+                    EventSink.m_onPenDataEncryptedOptionDelegate = value;
+                    m_aEventSinkHelpers.Add(EventSink);
                 }
             }
             remove
@@ -480,23 +466,23 @@ namespace ralleNix
                 IReportHandlerEvents_SinkHelper EventSink;
                 lock (this)
                 {
-                    if ((((this.m_aEventSinkHelpers) != (null)) == true))
+                    if (this.m_aEventSinkHelpers != null)
                     {
                         count = m_aEventSinkHelpers.Count;
                         i = 0;
 
-                        if ((((i < count) == true))) 
+                        if (i < count)
                         {
                             do
                             {
                                 EventSink = (IReportHandlerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                                if ((((((EventSink.m_onPenDataEncryptedOptionDelegate) != (null)) == true) && (((((( EventSink.m_onPenDataEncryptedOptionDelegate)).Equals(( value))) == true) == true)) == true)))
+                                if (EventSink.m_onPenDataEncryptedOptionDelegate != null && EventSink.m_onPenDataEncryptedOptionDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(i);
                                     this.m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
                                     // Reaching this branch clears the list shared by every event,
                                     // so all events must subscribe again through Init afterwards.
-                                    if ((((count) <= (1)) == true))
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
@@ -508,8 +494,7 @@ namespace ralleNix
 
                                 i++;
                             }
-                            while ((((i) < (count)) == true));
-                            ;
+                            while (i < count);
                         }
                     }
                 }
@@ -526,17 +511,17 @@ namespace ralleNix
                 IReportHandlerEvents_SinkHelper EventSink;
                 lock (this)
                 {
-                    if ((((m_ConnectionPoint) != (null)) != true))
+                    if (m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
 
                     EventSink = new IReportHandlerEvents_SinkHelper();
                     int cookie = 0;
-                    this.m_ConnectionPoint.Advise(((object)(EventSink)), out cookie);
-                    (EventSink).m_dwCookie = cookie;
-                    (EventSink).m_onDevicePublicKeyDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(EventSink)));
+                    this.m_ConnectionPoint.Advise(EventSink, out cookie);
+                    EventSink.m_dwCookie = cookie;
+                    EventSink.m_onDevicePublicKeyDelegate = value;
+                    m_aEventSinkHelpers.Add(EventSink);
                 }
             }
             remove
@@ -546,12 +531,12 @@ namespace ralleNix
                 IReportHandlerEvents_SinkHelper EventSink;
                 lock (this)
                 {
-                    if ((((this.m_aEventSinkHelpers) != (null)) == true))
+                    if (this.m_aEventSinkHelpers != null)
                     {
                         count = m_aEventSinkHelpers.Count;
                         i = 0;
 
-                        if ((((i < count) == true))) 
+                        if (i < count)
                         {
                             do
                             {
@@ -559,11 +544,11 @@ namespace ralleNix
                                 // A handler added through another event is never removed here,
                                 // even if it is the same delegate instance, because only this slot
                                 // is compared.
-                                if ((((((EventSink.m_onDevicePublicKeyDelegate) != (null)) == true) && (((((( EventSink.m_onDevicePublicKeyDelegate)).Equals(( value))) == true) == true)) == true)))
+                                if (EventSink.m_onDevicePublicKeyDelegate != null && EventSink.m_onDevicePublicKeyDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(i);
                                     this.m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
-                                    if ((((count) <= (1)) == true))
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
@@ -575,8 +560,7 @@ namespace ralleNix
 
                                 i++;
                             }
-                            while ((((i) < (count)) == true));
-                            ;
+                            while (i < count);
                         }
                     }
                 }
@@ -594,17 +578,17 @@ namespace ralleNix
                 IReportHandlerEvents_SinkHelper EventSink;
                 lock (this)
                 {
-                    if ((((m_ConnectionPoint) != (null)) != true))
+                    if (m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
 
                     EventSink = new IReportHandlerEvents_SinkHelper();
                     int cookie = 0;
-                    this.m_ConnectionPoint.Advise(((object)(EventSink)), out cookie);
-                    (EventSink).m_dwCookie = cookie;
-                    (EventSink).m_onDecryptDelegate = value;
-                    m_aEventSinkHelpers.Add(((object)(EventSink)));
+                    this.m_ConnectionPoint.Advise(EventSink, out cookie);
+                    EventSink.m_dwCookie = cookie;
+                    EventSink.m_onDecryptDelegate = value;
+                    m_aEventSinkHelpers.Add(EventSink);
                 }
             }
             remove
@@ -614,23 +598,23 @@ namespace ralleNix
                 IReportHandlerEvents_SinkHelper EventSink;
                 lock (this)
                 {
-                    if ((((this.m_aEventSinkHelpers) != (null)) == true))
+                    if (this.m_aEventSinkHelpers != null)
                     {
                         count = m_aEventSinkHelpers.Count;
                         i = 0;
 
-                        if ((((i < count) == true))) 
+                        if (i < count)
                         {
                             do
                             {
                                 EventSink = (IReportHandlerEvents_SinkHelper)m_aEventSinkHelpers[i];
-                                if ((((((EventSink.m_onDecryptDelegate) != (null)) == true) && (((((( EventSink.m_onDecryptDelegate)).Equals(( value))) == true) == true)) == true)))
+                                if (EventSink.m_onDecryptDelegate != null && EventSink.m_onDecryptDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(i);
                                     this.m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
                                     // As elsewhere, this tests the combined count of all events'
                                     // sinks, not just decryption handlers.
-                                    if ((((count) <= (1)) == true))
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
@@ -642,8 +626,7 @@ namespace ralleNix
 
                                 i++;
                             }
-                            while ((((i) < (count)) == true));
-                            ;
+                            while (i < count);
                         }
                     }
                 }
@@ -657,7 +640,7 @@ namespace ralleNix
         /// </summary>
         public IReportHandlerEvents_EventProvider(object connectionPointContainer)
         {
-            m_wkConnectionPointContainer = new WeakReference(( ( System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer)), false);
+            m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
         }
 
         /// <summary>
@@ -680,7 +663,7 @@ namespace ralleNix
                     m_ConnectionPoint = null;
                 }
             }
-            GC.SuppressFinalize(((object)(this)));
+            GC.SuppressFinalize(this);
         }
     }
 }
