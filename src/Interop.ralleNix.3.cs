@@ -41,16 +41,16 @@ namespace ralleNix {
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint tmp_ConnectionPoint_ = null;
+			IConnectionPoint point;
 			// Interface identifier of the outgoing event interface, built from its raw bytes and
 			// passed by ref as FindConnectionPoint requires. If the container has no such
 			// connection point, the failing result is raised as an exception and m_ConnectionPoint
 			// stays null.
-			Guid CLSID_ITabletEvents = new Guid(new byte[] { 42, 199, 0, 32, 56, 227, 126, 71, 179, 89, 214, 208, 0, 6, 210, 158 });
+			Guid riid = new Guid(new byte[] { 42, 199, 0, 32, 56, 227, 126, 71, 179, 89, 214, 208, 0, 6, 210, 158 });
 			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(
-				ref CLSID_ITabletEvents,
-				out tmp_ConnectionPoint_);
-			m_ConnectionPoint = (IConnectionPoint) tmp_ConnectionPoint_;
+				ref riid,
+				out point);
+			m_ConnectionPoint = point;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		
@@ -61,54 +61,54 @@ namespace ralleNix {
 		/// </summary>
 		public event ITabletEvents_onGetReportExceptionEventHandler onGetReportException {
 			add {
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
-				int tmp_Cookie_;
+				ITabletEvents_SinkHelper helper;
+				int cookie;
 				// Locking on the provider serializes adds and removes across all seven events,
 				// because they share the connection point and the sink list.
 				lock(this) {
 					if (m_ConnectionPoint == null) {
 						Init();
 					}
-					tmp_SinkHelper_ = new ITabletEvents_SinkHelper();
-					tmp_SinkHelper_.m_dwCookie = 0;
+					helper = new ITabletEvents_SinkHelper();
+					helper.m_dwCookie = 0;
 					// If Advise throws, the sink is never added to the list, so a later remove
 					// will not try to unadvise it.
-					m_ConnectionPoint.Advise(tmp_SinkHelper_, out tmp_Cookie_);
+					m_ConnectionPoint.Advise(helper, out cookie);
 					// The cookie returned by Advise is stored on the sink because Unadvise needs
 					// it to detach exactly this sink and no other.
-					tmp_SinkHelper_.m_dwCookie = tmp_Cookie_;
+					helper.m_dwCookie = cookie;
 					// Only this event's delegate slot is filled, so one sink serves one handler of
 					// one event; the other slots stay null, and remove skips sinks whose slot for
 					// its event is null.
-					tmp_SinkHelper_.m_onGetReportExceptionDelegate = value;
-					m_aEventSinkHelpers.Add(tmp_SinkHelper_);
+					helper.m_onGetReportExceptionDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
 				}
 			}
 			remove {
-				int tmp_Counter_;
-				int tmp_Size;
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
+				int i;
+				int count;
+				ITabletEvents_SinkHelper helper;
 				lock(this) {
 					// Null means nothing was ever added, or the last handler was removed and the
 					// connection released; removing then does nothing.
 					if (m_aEventSinkHelpers == null) {
 						return ;
 					}
-					tmp_Size = m_aEventSinkHelpers.Count;
+					count = m_aEventSinkHelpers.Count;
 					// Searches in add order and acts only on the first sink whose delegate for
 					// this event equals value; delegate equality compares target and method. With
 					// no match, nothing changes.
-					for(tmp_Counter_ = 0; tmp_Counter_ < tmp_Size; tmp_Counter_ = tmp_Counter_ + 1) {
-						tmp_SinkHelper_ = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[tmp_Counter_];
-						if (tmp_SinkHelper_.m_onGetReportExceptionDelegate != null && tmp_SinkHelper_.m_onGetReportExceptionDelegate.Equals(value)) {
-							m_aEventSinkHelpers.RemoveAt(tmp_Counter_);
-							m_ConnectionPoint.Unadvise(tmp_SinkHelper_.m_dwCookie);
-							// tmp_Size is the count before removal, so a value above 1 means other
+					for(i = 0; i < count; i++) {
+						helper = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (helper.m_onGetReportExceptionDelegate != null && helper.m_onGetReportExceptionDelegate.Equals(value)) {
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							// count is the count before removal, so a value above 1 means other
 							// sinks remain and the connection stays open. Example: with one
 							// pen-data and one public-key handler, removing the pen handler sees 2
 							// and breaks; removing the public-key handler later sees 1 and
 							// releases.
-							if (tmp_Size > 1)
+							if (count > 1)
 								break;
 							// The last sink is gone: this releases the wrapper's reference to the
 							// connection point and clears both fields, so the next add runs Init
@@ -130,35 +130,35 @@ namespace ralleNix {
 		/// </summary>
 		public event ITabletEvents_onUnhandledReportDataEventHandler onUnhandledReportData {
 			add {
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
-				int tmp_Cookie_;
+				ITabletEvents_SinkHelper helper;
+				int cookie;
 				lock(this) {
 					if (m_ConnectionPoint == null) {
 						Init();
 					}
-					tmp_SinkHelper_ = new ITabletEvents_SinkHelper();
-					tmp_SinkHelper_.m_dwCookie = 0;
-					m_ConnectionPoint.Advise(tmp_SinkHelper_, out tmp_Cookie_);
-					tmp_SinkHelper_.m_dwCookie = tmp_Cookie_;
-					tmp_SinkHelper_.m_onUnhandledReportDataDelegate = value;
-					m_aEventSinkHelpers.Add(tmp_SinkHelper_);
+					helper = new ITabletEvents_SinkHelper();
+					helper.m_dwCookie = 0;
+					m_ConnectionPoint.Advise(helper, out cookie);
+					helper.m_dwCookie = cookie;
+					helper.m_onUnhandledReportDataDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
 				}
 			}
 			remove {
-				int tmp_Counter_;
-				int tmp_Size;
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
+				int i;
+				int count;
+				ITabletEvents_SinkHelper helper;
 				lock(this) {
 					if (m_aEventSinkHelpers == null) {
 						return ;
 					}
-					tmp_Size = m_aEventSinkHelpers.Count;
-					for(tmp_Counter_ = 0; tmp_Counter_ < tmp_Size; tmp_Counter_ = tmp_Counter_ + 1) {
-						tmp_SinkHelper_ = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[tmp_Counter_];
-						if (tmp_SinkHelper_.m_onUnhandledReportDataDelegate != null && tmp_SinkHelper_.m_onUnhandledReportDataDelegate.Equals(value)) {
-							m_aEventSinkHelpers.RemoveAt(tmp_Counter_);
-							m_ConnectionPoint.Unadvise(tmp_SinkHelper_.m_dwCookie);
-							if (tmp_Size > 1)
+					count = m_aEventSinkHelpers.Count;
+					for(i = 0; i < count; i++) {
+						helper = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (helper.m_onUnhandledReportDataDelegate != null && helper.m_onUnhandledReportDataDelegate.Equals(value)) {
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if (count > 1)
 								break;
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -175,35 +175,35 @@ namespace ralleNix {
 		/// </summary>
 		public event ITabletEvents_onPenDataEventHandler onPenData {
 			add {
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
-				int tmp_Cookie_;
+				ITabletEvents_SinkHelper helper;
+				int cookie;
 				lock(this) {
 					if (m_ConnectionPoint == null) {
 						Init();
 					}
-					tmp_SinkHelper_ = new ITabletEvents_SinkHelper();
-					tmp_SinkHelper_.m_dwCookie = 0;
-					m_ConnectionPoint.Advise(tmp_SinkHelper_, out tmp_Cookie_);
-					tmp_SinkHelper_.m_dwCookie = tmp_Cookie_;
-					tmp_SinkHelper_.m_onPenDataDelegate = value;
-					m_aEventSinkHelpers.Add(tmp_SinkHelper_);
+					helper = new ITabletEvents_SinkHelper();
+					helper.m_dwCookie = 0;
+					m_ConnectionPoint.Advise(helper, out cookie);
+					helper.m_dwCookie = cookie;
+					helper.m_onPenDataDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
 				}
 			}
 			remove {
-				int tmp_Counter_;
-				int tmp_Size;
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
+				int i;
+				int count;
+				ITabletEvents_SinkHelper helper;
 				lock(this) {
 					if (m_aEventSinkHelpers == null) {
 						return ;
 					}
-					tmp_Size = m_aEventSinkHelpers.Count;
-					for(tmp_Counter_ = 0; tmp_Counter_ < tmp_Size; tmp_Counter_ = tmp_Counter_ + 1) {
-						tmp_SinkHelper_ = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[tmp_Counter_];
-						if (tmp_SinkHelper_.m_onPenDataDelegate != null && tmp_SinkHelper_.m_onPenDataDelegate.Equals(value)) {
-							m_aEventSinkHelpers.RemoveAt(tmp_Counter_);
-							m_ConnectionPoint.Unadvise(tmp_SinkHelper_.m_dwCookie);
-							if (tmp_Size > 1)
+					count = m_aEventSinkHelpers.Count;
+					for(i = 0; i < count; i++) {
+						helper = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (helper.m_onPenDataDelegate != null && helper.m_onPenDataDelegate.Equals(value)) {
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if (count > 1)
 								break;
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -221,35 +221,35 @@ namespace ralleNix {
 		/// </summary>
 		public event ITabletEvents_onPenDataOptionEventHandler onPenDataOption {
 			add {
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
-				int tmp_Cookie_;
+				ITabletEvents_SinkHelper helper;
+				int cookie;
 				lock(this) {
 					if (m_ConnectionPoint == null) {
 						Init();
 					}
-					tmp_SinkHelper_ = new ITabletEvents_SinkHelper();
-					tmp_SinkHelper_.m_dwCookie = 0;
-					m_ConnectionPoint.Advise(tmp_SinkHelper_, out tmp_Cookie_);
-					tmp_SinkHelper_.m_dwCookie = tmp_Cookie_;
-					tmp_SinkHelper_.m_onPenDataOptionDelegate = value;
-					m_aEventSinkHelpers.Add(tmp_SinkHelper_);
+					helper = new ITabletEvents_SinkHelper();
+					helper.m_dwCookie = 0;
+					m_ConnectionPoint.Advise(helper, out cookie);
+					helper.m_dwCookie = cookie;
+					helper.m_onPenDataOptionDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
 				}
 			}
 			remove {
-				int tmp_Counter_;
-				int tmp_Size;
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
+				int i;
+				int count;
+				ITabletEvents_SinkHelper helper;
 				lock(this) {
 					if (m_aEventSinkHelpers == null) {
 						return ;
 					}
-					tmp_Size = m_aEventSinkHelpers.Count;
-					for(tmp_Counter_ = 0; tmp_Counter_ < tmp_Size; tmp_Counter_ = tmp_Counter_ + 1) {
-						tmp_SinkHelper_ = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[tmp_Counter_];
-						if (tmp_SinkHelper_.m_onPenDataOptionDelegate != null && tmp_SinkHelper_.m_onPenDataOptionDelegate.Equals(value)) {
-							m_aEventSinkHelpers.RemoveAt(tmp_Counter_);
-							m_ConnectionPoint.Unadvise(tmp_SinkHelper_.m_dwCookie);
-							if (tmp_Size > 1)
+					count = m_aEventSinkHelpers.Count;
+					for(i = 0; i < count; i++) {
+						helper = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (helper.m_onPenDataOptionDelegate != null && helper.m_onPenDataOptionDelegate.Equals(value)) {
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if (count > 1)
 								break;
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -267,35 +267,35 @@ namespace ralleNix {
 		/// </summary>
 		public event ITabletEvents_onPenDataEncryptedEventHandler onPenDataEncrypted {
 			add {
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
-				int tmp_Cookie_;
+				ITabletEvents_SinkHelper helper;
+				int cookie;
 				lock(this) {
 					if (m_ConnectionPoint == null) {
 						Init();
 					}
-					tmp_SinkHelper_ = new ITabletEvents_SinkHelper();
-					tmp_SinkHelper_.m_dwCookie = 0;
-					m_ConnectionPoint.Advise(tmp_SinkHelper_, out tmp_Cookie_);
-					tmp_SinkHelper_.m_dwCookie = tmp_Cookie_;
-					tmp_SinkHelper_.m_onPenDataEncryptedDelegate = value;
-					m_aEventSinkHelpers.Add(tmp_SinkHelper_);
+					helper = new ITabletEvents_SinkHelper();
+					helper.m_dwCookie = 0;
+					m_ConnectionPoint.Advise(helper, out cookie);
+					helper.m_dwCookie = cookie;
+					helper.m_onPenDataEncryptedDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
 				}
 			}
 			remove {
-				int tmp_Counter_;
-				int tmp_Size;
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
+				int i;
+				int count;
+				ITabletEvents_SinkHelper helper;
 				lock(this) {
 					if (m_aEventSinkHelpers == null) {
 						return ;
 					}
-					tmp_Size = m_aEventSinkHelpers.Count;
-					for(tmp_Counter_ = 0; tmp_Counter_ < tmp_Size; tmp_Counter_ = tmp_Counter_ + 1) {
-						tmp_SinkHelper_ = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[tmp_Counter_];
-						if (tmp_SinkHelper_.m_onPenDataEncryptedDelegate != null && tmp_SinkHelper_.m_onPenDataEncryptedDelegate.Equals(value)) {
-							m_aEventSinkHelpers.RemoveAt(tmp_Counter_);
-							m_ConnectionPoint.Unadvise(tmp_SinkHelper_.m_dwCookie);
-							if (tmp_Size > 1)
+					count = m_aEventSinkHelpers.Count;
+					for(i = 0; i < count; i++) {
+						helper = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (helper.m_onPenDataEncryptedDelegate != null && helper.m_onPenDataEncryptedDelegate.Equals(value)) {
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if (count > 1)
 								break;
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -313,35 +313,35 @@ namespace ralleNix {
 		/// </summary>
 		public event ITabletEvents_onPenDataEncryptedOptionEventHandler onPenDataEncryptedOption {
 			add {
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
-				int tmp_Cookie_;
+				ITabletEvents_SinkHelper helper;
+				int cookie;
 				lock(this) {
 					if (m_ConnectionPoint == null) {
 						Init();
 					}
-					tmp_SinkHelper_ = new ITabletEvents_SinkHelper();
-					tmp_SinkHelper_.m_dwCookie = 0;
-					m_ConnectionPoint.Advise(tmp_SinkHelper_, out tmp_Cookie_);
-					tmp_SinkHelper_.m_dwCookie = tmp_Cookie_;
-					tmp_SinkHelper_.m_onPenDataEncryptedOptionDelegate = value;
-					m_aEventSinkHelpers.Add(tmp_SinkHelper_);
+					helper = new ITabletEvents_SinkHelper();
+					helper.m_dwCookie = 0;
+					m_ConnectionPoint.Advise(helper, out cookie);
+					helper.m_dwCookie = cookie;
+					helper.m_onPenDataEncryptedOptionDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
 				}
 			}
 			remove {
-				int tmp_Counter_;
-				int tmp_Size;
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
+				int i;
+				int count;
+				ITabletEvents_SinkHelper helper;
 				lock(this) {
 					if (m_aEventSinkHelpers == null) {
 						return ;
 					}
-					tmp_Size = m_aEventSinkHelpers.Count;
-					for(tmp_Counter_ = 0; tmp_Counter_ < tmp_Size; tmp_Counter_ = tmp_Counter_ + 1) {
-						tmp_SinkHelper_ = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[tmp_Counter_];
-						if (tmp_SinkHelper_.m_onPenDataEncryptedOptionDelegate != null && tmp_SinkHelper_.m_onPenDataEncryptedOptionDelegate.Equals(value)) {
-							m_aEventSinkHelpers.RemoveAt(tmp_Counter_);
-							m_ConnectionPoint.Unadvise(tmp_SinkHelper_.m_dwCookie);
-							if (tmp_Size > 1)
+					count = m_aEventSinkHelpers.Count;
+					for(i = 0; i < count; i++) {
+						helper = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (helper.m_onPenDataEncryptedOptionDelegate != null && helper.m_onPenDataEncryptedOptionDelegate.Equals(value)) {
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if (count > 1)
 								break;
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -359,35 +359,35 @@ namespace ralleNix {
 		/// </summary>
 		public event ITabletEvents_onDevicePublicKeyEventHandler onDevicePublicKey {
 			add {
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
-				int tmp_Cookie_;
+				ITabletEvents_SinkHelper helper;
+				int cookie;
 				lock(this) {
 					if (m_ConnectionPoint == null) {
 						Init();
 					}
-					tmp_SinkHelper_ = new ITabletEvents_SinkHelper();
-					tmp_SinkHelper_.m_dwCookie = 0;
-					m_ConnectionPoint.Advise(tmp_SinkHelper_, out tmp_Cookie_);
-					tmp_SinkHelper_.m_dwCookie = tmp_Cookie_;
-					tmp_SinkHelper_.m_onDevicePublicKeyDelegate = value;
-					m_aEventSinkHelpers.Add(tmp_SinkHelper_);
+					helper = new ITabletEvents_SinkHelper();
+					helper.m_dwCookie = 0;
+					m_ConnectionPoint.Advise(helper, out cookie);
+					helper.m_dwCookie = cookie;
+					helper.m_onDevicePublicKeyDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
 				}
 			}
 			remove {
-				int tmp_Counter_;
-				int tmp_Size;
-				ITabletEvents_SinkHelper tmp_SinkHelper_;
+				int i;
+				int count;
+				ITabletEvents_SinkHelper helper;
 				lock(this) {
 					if (m_aEventSinkHelpers == null) {
 						return ;
 					}
-					tmp_Size = m_aEventSinkHelpers.Count;
-					for(tmp_Counter_ = 0; tmp_Counter_ < tmp_Size; tmp_Counter_ = tmp_Counter_ + 1) {
-						tmp_SinkHelper_ = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[tmp_Counter_];
-						if (tmp_SinkHelper_.m_onDevicePublicKeyDelegate != null && tmp_SinkHelper_.m_onDevicePublicKeyDelegate.Equals(value)) {
-							m_aEventSinkHelpers.RemoveAt(tmp_Counter_);
-							m_ConnectionPoint.Unadvise(tmp_SinkHelper_.m_dwCookie);
-							if (tmp_Size > 1)
+					count = m_aEventSinkHelpers.Count;
+					for(i = 0; i < count; i++) {
+						helper = (ITabletEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if (helper.m_onDevicePublicKeyDelegate != null && helper.m_onDevicePublicKeyDelegate.Equals(value)) {
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if (count > 1)
 								break;
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null;
@@ -418,8 +418,8 @@ namespace ralleNix {
 		{
 			lock(this) {
 				if (m_ConnectionPoint != null) {
-					foreach (ITabletEvents_SinkHelper tmp_SinkHelper_ in m_aEventSinkHelpers) {
-						m_ConnectionPoint.Unadvise(tmp_SinkHelper_.m_dwCookie);
+					foreach (ITabletEvents_SinkHelper helper in m_aEventSinkHelpers) {
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 					}
 					m_aEventSinkHelpers.Clear();
 					Marshal.ReleaseComObject(m_ConnectionPoint);
