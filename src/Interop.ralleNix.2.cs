@@ -42,7 +42,7 @@ namespace ralleNix
          System.Runtime.InteropServices.ComTypes.IConnectionPointContainer pICPC = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target));
          // Interface id of the outgoing event interface whose connection point is wanted, built
          // from its 16 raw bytes.
-         System.Guid tmp = new System.Guid(new byte[] {
+         System.Guid riid = new System.Guid(new byte[] {
             198, 
             205, 
             0, 
@@ -61,8 +61,8 @@ namespace ralleNix
             198});
          // Asks the container for the connection point matching that id; the result comes back
          // through the out parameter.
-         pICPC.FindConnectionPoint(ref tmp, out pICP);
-         this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP);
+         pICPC.FindConnectionPoint(ref riid, out pICP);
+         this.m_ConnectionPoint = pICP;
          // A fresh list starts empty, which keeps it in step with a connection point that has no
          // advised sinks yet.
          this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -88,14 +88,14 @@ namespace ralleNix
             dwCookie = 0;
             // Advise registers the helper with the COM object and returns the cookie needed later
             // to unregister exactly this sink.
-            this.m_ConnectionPoint.Advise(((object)(ESH)), out dwCookie);
+            this.m_ConnectionPoint.Advise(ESH, out dwCookie);
             // Storing the cookie on the helper is what lets the remove_ method call Unadvise for
             // this sink.
             ESH.m_dwCookie = dwCookie;
             ESH.m_onGetReportExceptionDelegate = value;
             // Added only after Advise returns, so a failing Advise leaves no unregistered helper
             // in the list.
-            this.m_aEventSinkHelpers.Add(((object)(ESH)));
+            this.m_aEventSinkHelpers.Add(ESH);
          }
       }
       /// <summary>
@@ -164,10 +164,10 @@ namespace ralleNix
             }
             ESH = new ITabletEvents2_SinkHelper();
             dwCookie = 0;
-            this.m_ConnectionPoint.Advise(((object)(ESH)), out dwCookie);
+            this.m_ConnectionPoint.Advise(ESH, out dwCookie);
             ESH.m_dwCookie = dwCookie;
             ESH.m_onUnhandledReportDataDelegate = value;
-            this.m_aEventSinkHelpers.Add(((object)(ESH)));
+            this.m_aEventSinkHelpers.Add(ESH);
          }
       }
       /// <summary>
@@ -218,10 +218,10 @@ namespace ralleNix
             }
             ESH = new ITabletEvents2_SinkHelper();
             dwCookie = 0;
-            this.m_ConnectionPoint.Advise(((object)(ESH)), out dwCookie);
+            this.m_ConnectionPoint.Advise(ESH, out dwCookie);
             ESH.m_dwCookie = dwCookie;
             ESH.m_onPenDataDelegate = value;
-            this.m_aEventSinkHelpers.Add(((object)(ESH)));
+            this.m_aEventSinkHelpers.Add(ESH);
          }
       }
       /// <summary>
@@ -272,10 +272,10 @@ namespace ralleNix
             }
             ESH = new ITabletEvents2_SinkHelper();
             dwCookie = 0;
-            this.m_ConnectionPoint.Advise(((object)(ESH)), out dwCookie);
+            this.m_ConnectionPoint.Advise(ESH, out dwCookie);
             ESH.m_dwCookie = dwCookie;
             ESH.m_onPenDataOptionDelegate = value;
-            this.m_aEventSinkHelpers.Add(((object)(ESH)));
+            this.m_aEventSinkHelpers.Add(ESH);
          }
       }
       /// <summary>
@@ -325,10 +325,10 @@ namespace ralleNix
             }
             ESH = new ITabletEvents2_SinkHelper();
             dwCookie = 0;
-            this.m_ConnectionPoint.Advise(((object)(ESH)), out dwCookie);
+            this.m_ConnectionPoint.Advise(ESH, out dwCookie);
             ESH.m_dwCookie = dwCookie;
             ESH.m_onPenDataEncryptedDelegate = value;
-            this.m_aEventSinkHelpers.Add(((object)(ESH)));
+            this.m_aEventSinkHelpers.Add(ESH);
          }
       }
       /// <summary>
@@ -377,10 +377,10 @@ namespace ralleNix
             }
             ESH = new ITabletEvents2_SinkHelper();
             dwCookie = 0;
-            this.m_ConnectionPoint.Advise(((object)(ESH)), out dwCookie);
+            this.m_ConnectionPoint.Advise(ESH, out dwCookie);
             ESH.m_dwCookie = dwCookie;
             ESH.m_onPenDataEncryptedOptionDelegate = value;
-            this.m_aEventSinkHelpers.Add(((object)(ESH)));
+            this.m_aEventSinkHelpers.Add(ESH);
          }
       }
       /// <summary>
@@ -429,10 +429,10 @@ namespace ralleNix
             }
             ESH = new ITabletEvents2_SinkHelper();
             dwCookie = 0;
-            this.m_ConnectionPoint.Advise(((object)(ESH)), out dwCookie);
+            this.m_ConnectionPoint.Advise(ESH, out dwCookie);
             ESH.m_dwCookie = dwCookie;
             ESH.m_onDevicePublicKeyDelegate = value;
-            this.m_aEventSinkHelpers.Add(((object)(ESH)));
+            this.m_aEventSinkHelpers.Add(ESH);
          }
       }
       /// <summary>
@@ -481,10 +481,10 @@ namespace ralleNix
             }
             ESH = new ITabletEvents2_SinkHelper();
             dwCookie = 0;
-            this.m_ConnectionPoint.Advise(((object)(ESH)), out dwCookie);
+            this.m_ConnectionPoint.Advise(ESH, out dwCookie);
             ESH.m_dwCookie = dwCookie;
             ESH.m_onPenDataTimeCountSequenceDelegate = value;
-            this.m_aEventSinkHelpers.Add(((object)(ESH)));
+            this.m_aEventSinkHelpers.Add(ESH);
          }
       }
       /// <summary>
@@ -533,10 +533,10 @@ namespace ralleNix
             }
             ESH = new ITabletEvents2_SinkHelper();
             dwCookie = 0;
-            this.m_ConnectionPoint.Advise(((object)(ESH)), out dwCookie);
+            this.m_ConnectionPoint.Advise(ESH, out dwCookie);
             ESH.m_dwCookie = dwCookie;
             ESH.m_onPenDataTimeCountSequenceEncryptedDelegate = value;
-            this.m_aEventSinkHelpers.Add(((object)(ESH)));
+            this.m_aEventSinkHelpers.Add(ESH);
          }
       }
       /// <summary>
@@ -585,10 +585,10 @@ namespace ralleNix
             }
             ESH = new ITabletEvents2_SinkHelper();
             dwCookie = 0;
-            this.m_ConnectionPoint.Advise(((object)(ESH)), out dwCookie);
+            this.m_ConnectionPoint.Advise(ESH, out dwCookie);
             ESH.m_dwCookie = dwCookie;
             ESH.m_onEncryptionStatusDelegate = value;
-            this.m_aEventSinkHelpers.Add(((object)(ESH)));
+            this.m_aEventSinkHelpers.Add(ESH);
          }
       }
       /// <summary>
@@ -630,7 +630,7 @@ namespace ralleNix
       public ITabletEvents2_EventProvider(object container)
       {
          this.m_wkConnectionPointContainer =
-            new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
+            new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false);
       }
       /// <summary>
       /// Under the lock, unadvises every helper still listed, empties the list and releases the
@@ -697,7 +697,7 @@ namespace ralleNix
       {
          if (this.m_onGetReportExceptionDelegate != null)
          {
-            this.m_onGetReportExceptionDelegate(((ITabletEventsException)(eventException)));
+            this.m_onGetReportExceptionDelegate(eventException);
          }
       }
       /// <summary>
@@ -707,7 +707,7 @@ namespace ralleNix
       {
          if (this.m_onUnhandledReportDataDelegate != null)
          {
-            this.m_onUnhandledReportDataDelegate(((System.Array)(Data)));
+            this.m_onUnhandledReportDataDelegate(Data);
          }
       }
       /// <summary>
@@ -718,7 +718,7 @@ namespace ralleNix
       {
          if (this.m_onPenDataDelegate != null)
          {
-            this.m_onPenDataDelegate(((IPenData)(penData)));
+            this.m_onPenDataDelegate(penData);
          }
       }
       /// <summary>
@@ -728,7 +728,7 @@ namespace ralleNix
       {
          if (this.m_onPenDataOptionDelegate != null)
          {
-            this.m_onPenDataOptionDelegate(((IPenDataOption)(penDataOption)));
+            this.m_onPenDataOptionDelegate(penDataOption);
          }
       }
       /// <summary>
@@ -738,7 +738,7 @@ namespace ralleNix
       {
          if (this.m_onPenDataEncryptedDelegate != null)
          {
-            this.m_onPenDataEncryptedDelegate(((IPenDataEncrypted)(penDataEncrypted)));
+            this.m_onPenDataEncryptedDelegate(penDataEncrypted);
          }
       }
       /// <summary>
@@ -748,7 +748,7 @@ namespace ralleNix
       {
          if (this.m_onPenDataEncryptedOptionDelegate != null)
          {
-            this.m_onPenDataEncryptedOptionDelegate(((IPenDataEncryptedOption)(penDataEncryptedOption)));
+            this.m_onPenDataEncryptedOptionDelegate(penDataEncryptedOption);
          }
       }
       /// <summary>
@@ -759,7 +759,7 @@ namespace ralleNix
       {
          if (this.m_onDevicePublicKeyDelegate != null)
          {
-            this.m_onDevicePublicKeyDelegate(((System.Array)(PublicKeyExponentModulus)));
+            this.m_onDevicePublicKeyDelegate(PublicKeyExponentModulus);
          }
       }
       /// <summary>

@@ -15,7 +15,6 @@ namespace ralleNix
 	using System.Runtime.InteropServices;
 	using System.Runtime.InteropServices.ComTypes;
 	using System.Threading;
-	using ralleNix;
 
 	/// <summary>
 	/// COM-visible sink for the report interface. ClassInterfaceType.None means COM sees only the
@@ -157,7 +156,7 @@ namespace ralleNix
 			((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out point);
 			// Assigned only after FindConnectionPoint returns, so if the lookup throws, the field
 			// stays null and the next add tries again.
-			this.m_ConnectionPoint = (IConnectionPoint) point;
+			this.m_ConnectionPoint = point;
 			// The list starts empty together with the new connection point, so helpers advised on
 			// an earlier connection point are never mixed in.
 			this.m_aEventSinkHelpers = new ArrayList();
@@ -787,7 +786,7 @@ namespace ralleNix
 			((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out point);
 			// Set only after a successful lookup, so a failed lookup leaves the provider ready to
 			// retry on the next add.
-			this.m_ConnectionPoint = (IConnectionPoint) point;
+			this.m_ConnectionPoint = point;
 			// The new empty list goes with the new connection point; helpers advised on a released
 			// connection point are never kept.
 			this.m_aEventSinkHelpers = new ArrayList();
