@@ -44,13 +44,13 @@ namespace ralleNix
 		/// Called by the COM event source for each report; a helper whose delegate was never set
 		/// ignores the call.
 		/// </summary>
-		public void onReport(IReport a)
+		public void onReport(IReport report)
 		{
 			if (this.m_onReportDelegate != null)
 			{
 				// The provider's lock is not taken here, so a handler can run while an add or
 				// remove call on the provider is in progress.
-				this.m_onReportDelegate(a);
+				this.m_onReportDelegate(report);
 			}
 		}
 	}
@@ -254,11 +254,11 @@ namespace ralleNix
 		/// <summary>
 		/// A helper that holds only a pen-data delegate drops decrypt calls here.
 		/// </summary>
-		public void onDecrypt(IDecrypt a)
+		public void onDecrypt(IDecrypt data)
 		{
 			if (this.m_onDecryptDelegate != null)
 			{
-				this.m_onDecryptDelegate(a);
+				this.m_onDecryptDelegate(data);
 			}
 		}
 
@@ -266,30 +266,30 @@ namespace ralleNix
 		/// The key arrives as an untyped Array and is passed to the handler unchanged; this method
 		/// does not check its element type or length.
 		/// </summary>
-		public void onDevicePublicKey(Array a)
+		public void onDevicePublicKey(Array devicePublicKey)
 		{
 			if (this.m_onDevicePublicKeyDelegate != null)
 			{
-				this.m_onDevicePublicKeyDelegate(a);
+				this.m_onDevicePublicKeyDelegate(devicePublicKey);
 			}
 		}
 
 		/// <summary>
 		/// Forwarded on whatever thread the COM source raises the event on.
 		/// </summary>
-		public void onPenData(IPenData a)
+		public void onPenData(IPenData penData)
 		{
 			if (this.m_onPenDataDelegate != null)
 			{
-				this.m_onPenDataDelegate(a);
+				this.m_onPenDataDelegate(penData);
 			}
 		}
 
-		public void onPenDataEncrypted(IPenDataEncrypted a)
+		public void onPenDataEncrypted(IPenDataEncrypted penDataEncrypted)
 		{
 			if (this.m_onPenDataEncryptedDelegate != null)
 			{
-				this.m_onPenDataEncryptedDelegate(a);
+				this.m_onPenDataEncryptedDelegate(penDataEncrypted);
 			}
 		}
 
@@ -297,19 +297,19 @@ namespace ralleNix
 		/// Encrypted option pen data has its own field, separate from plain encrypted pen data, so
 		/// each needs its own subscription.
 		/// </summary>
-		public void onPenDataEncryptedOption(IPenDataEncryptedOption a)
+		public void onPenDataEncryptedOption(IPenDataEncryptedOption penDataEncryptedOption)
 		{
 			if (this.m_onPenDataEncryptedOptionDelegate != null)
 			{
-				this.m_onPenDataEncryptedOptionDelegate(a);
+				this.m_onPenDataEncryptedOptionDelegate(penDataEncryptedOption);
 			}
 		}
 
-		public void onPenDataOption(IPenDataOption a)
+		public void onPenDataOption(IPenDataOption penDataOption)
 		{
 			if (this.m_onPenDataOptionDelegate != null)
 			{
-				this.m_onPenDataOptionDelegate(a);
+				this.m_onPenDataOptionDelegate(penDataOption);
 			}
 		}
 	}
@@ -359,68 +359,68 @@ namespace ralleNix
 		/// Only helpers created by add_onDecrypt have this field set, so decrypt results reach only
 		/// those subscribers.
 		/// </summary>
-		public void onDecrypt(IDecrypt a)
+		public void onDecrypt(IDecrypt data)
 		{
 			if (this.m_onDecryptDelegate != null)
 			{
-				this.m_onDecryptDelegate(a);
+				this.m_onDecryptDelegate(data);
 			}
 		}
 
 		/// <summary>
 		/// The key Array is handed on without copying or checking.
 		/// </summary>
-		public void onDevicePublicKey(Array a)
+		public void onDevicePublicKey(Array devicePublicKey)
 		{
 			if (this.m_onDevicePublicKeyDelegate != null)
 			{
-				this.m_onDevicePublicKeyDelegate(a);
+				this.m_onDevicePublicKeyDelegate(devicePublicKey);
 			}
 		}
 
 		/// <summary>
 		/// Encryption-status events reach only helpers created by add_onEncryptionStatus.
 		/// </summary>
-		public void onEncryptionStatus(IEncryptionStatus a)
+		public void onEncryptionStatus(IEncryptionStatus encryptionStatus)
 		{
 			if (this.m_onEncryptionStatusDelegate != null)
 			{
-				this.m_onEncryptionStatusDelegate(a);
+				this.m_onEncryptionStatusDelegate(encryptionStatus);
 			}
 		}
 
 		/// <summary>
 		/// Plain pen data; the other pen-data variants use their own fields and handlers.
 		/// </summary>
-		public void onPenData(IPenData a)
+		public void onPenData(IPenData penData)
 		{
 			if (this.m_onPenDataDelegate != null)
 			{
-				this.m_onPenDataDelegate(a);
+				this.m_onPenDataDelegate(penData);
 			}
 		}
 
-		public void onPenDataEncrypted(IPenDataEncrypted a)
+		public void onPenDataEncrypted(IPenDataEncrypted penDataEncrypted)
 		{
 			if (this.m_onPenDataEncryptedDelegate != null)
 			{
-				this.m_onPenDataEncryptedDelegate(a);
+				this.m_onPenDataEncryptedDelegate(penDataEncrypted);
 			}
 		}
 
-		public void onPenDataEncryptedOption(IPenDataEncryptedOption a)
+		public void onPenDataEncryptedOption(IPenDataEncryptedOption penDataEncryptedOption)
 		{
 			if (this.m_onPenDataEncryptedOptionDelegate != null)
 			{
-				this.m_onPenDataEncryptedOptionDelegate(a);
+				this.m_onPenDataEncryptedOptionDelegate(penDataEncryptedOption);
 			}
 		}
 
-		public void onPenDataOption(IPenDataOption a)
+		public void onPenDataOption(IPenDataOption penDataOption)
 		{
 			if (this.m_onPenDataOptionDelegate != null)
 			{
-				this.m_onPenDataOptionDelegate(a);
+				this.m_onPenDataOptionDelegate(penDataOption);
 			}
 		}
 
@@ -428,22 +428,22 @@ namespace ralleNix
 		/// Time-count sequence events have their own delegate, so a pen-data subscriber does not
 		/// receive them.
 		/// </summary>
-		public void onPenDataTimeCountSequence(IPenDataTimeCountSequence a)
+		public void onPenDataTimeCountSequence(IPenDataTimeCountSequence penDataTimeCountSequence)
 		{
 			if (this.m_onPenDataTimeCountSequenceDelegate != null)
 			{
-				this.m_onPenDataTimeCountSequenceDelegate(a);
+				this.m_onPenDataTimeCountSequenceDelegate(penDataTimeCountSequence);
 			}
 		}
 
 		/// <summary>
 		/// The encrypted sequence variant is forwarded to a separate field from the plain one.
 		/// </summary>
-		public void onPenDataTimeCountSequenceEncrypted(IPenDataTimeCountSequenceEncrypted a)
+		public void onPenDataTimeCountSequenceEncrypted(IPenDataTimeCountSequenceEncrypted penDataTimeCountSequenceEncrypted)
 		{
 			if (this.m_onPenDataTimeCountSequenceEncryptedDelegate != null)
 			{
-				this.m_onPenDataTimeCountSequenceEncryptedDelegate(a);
+				this.m_onPenDataTimeCountSequenceEncryptedDelegate(penDataTimeCountSequenceEncrypted);
 			}
 		}
 	}
