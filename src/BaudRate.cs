@@ -1,0 +1,17 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+namespace ralleNix {
+
+	/// <summary>
+	/// Each member's value is the rate itself in bits per second, so casting a member to int gives
+	/// the rate, for example 115200.
+	/// </summary>
+	public enum BaudRate {
+		BaudRate_STU500 = 115200,
+		BaudRate_STU430 = 128000
+	}
+}
