@@ -16,7 +16,7 @@ namespace ralleNix
 	using System.Runtime.InteropServices.ComTypes;
 	using System.Threading;
 
-	internal sealed partial class IInterfaceEvents_EventProvider : IInterfaceEvents_Event, IDisposable
+	internal sealed class IInterfaceEvents_EventProvider : IInterfaceEvents_Event, IDisposable
 	{
 		/// <summary>
 		/// Weak, so the provider does not keep the COM source alive on its own; it is read only in

@@ -6,7 +6,7 @@ namespace ralleNix
 	using System.Runtime.InteropServices.ComTypes;
 	using System.Threading;
 
-	internal sealed partial class IReportHandlerEvents2_EventProvider : IReportHandlerEvents2_Event, IDisposable
+	internal sealed class IReportHandlerEvents2_EventProvider : IReportHandlerEvents2_Event, IDisposable
 	{
 		/// <summary>
 		/// Weak reference to the source's container, read only when Init runs.

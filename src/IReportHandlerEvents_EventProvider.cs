@@ -13,7 +13,7 @@ namespace ralleNix
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    internal sealed partial class IReportHandlerEvents_EventProvider : IReportHandlerEvents_Event, IDisposable
+    internal sealed class IReportHandlerEvents_EventProvider : IReportHandlerEvents_Event, IDisposable
     {
         /// <summary>
         /// Held weakly so this provider does not by itself keep the container alive; Init reads its

@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace ralleNix {
 
-	internal sealed partial class ITabletEvents_EventProvider : ITabletEvents_Event, IDisposable{
+	internal sealed class ITabletEvents_EventProvider : ITabletEvents_Event, IDisposable{
 		
 		/// <summary>
 		/// Held weakly so the provider does not keep the COM object alive; Init reads Target, so

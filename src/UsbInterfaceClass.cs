@@ -5,7 +5,7 @@ namespace ralleNix
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("ralleNix.IInterfaceEvents\0\0")]
-    public partial class UsbInterfaceClass :
+    public class UsbInterfaceClass :
         IUsbInterface4,
         UsbInterface,
         IInterfaceEvents_Event,
