@@ -22,7 +22,7 @@ namespace ralleNix
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(6146)]
-        void waitForStatusToSend([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ralleNix.IProtocol Protocol, [System.Runtime.InteropServices.InAttribute()] byte ReportId, [System.Runtime.InteropServices.InAttribute()] ralleNix.OpDirection OpDirection, [System.Runtime.InteropServices.InAttribute()] uint retries = ((uint)(25)), [System.Runtime.InteropServices.InAttribute()] uint sleepBetweenRetries = ((uint)(50)));
+        void waitForStatusToSend([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ralleNix.IProtocol Protocol, [System.Runtime.InteropServices.InAttribute()] byte ReportId, [System.Runtime.InteropServices.InAttribute()] ralleNix.OpDirection OpDirection, [System.Runtime.InteropServices.InAttribute()] uint retries = 25, [System.Runtime.InteropServices.InAttribute()] uint sleepBetweenRetries = 50);
         
         /// <summary>
         /// Waits for the tablet to reach one status code. It uses the same retry defaults as
@@ -30,7 +30,7 @@ namespace ralleNix
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(6147)]
-        void waitForStatus([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ralleNix.IProtocol Protocol, [System.Runtime.InteropServices.InAttribute()] byte statusCode, [System.Runtime.InteropServices.InAttribute()] uint retries = ((uint)(25)), [System.Runtime.InteropServices.InAttribute()] uint sleepBetweenRetries = ((uint)(50)));
+        void waitForStatus([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ralleNix.IProtocol Protocol, [System.Runtime.InteropServices.InAttribute()] byte statusCode, [System.Runtime.InteropServices.InAttribute()] uint retries = 25, [System.Runtime.InteropServices.InAttribute()] uint sleepBetweenRetries = 50);
         
         /// <summary>
         /// Asks the tablet through the protocol object. supportsEncryption_DHprime instead tests
@@ -51,7 +51,7 @@ namespace ralleNix
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)]
         [System.Runtime.InteropServices.DispIdAttribute(6150)]
-        System.Array setHostPublicKeyAndPollForDevicePublicKey([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ralleNix.IProtocol Protocol, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] System.Array hostPublicKey, [System.Runtime.InteropServices.InAttribute()] uint retries = ((uint)(25)), [System.Runtime.InteropServices.InAttribute()] uint sleepBetweenRetries = ((uint)(50)));
+        System.Array setHostPublicKeyAndPollForDevicePublicKey([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ralleNix.IProtocol Protocol, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] System.Array hostPublicKey, [System.Runtime.InteropServices.InAttribute()] uint retries = 25, [System.Runtime.InteropServices.InAttribute()] uint sleepBetweenRetries = 50);
         
         /// <summary>
         /// This wraps the image upload sequence with status waits between steps. imageData must
@@ -60,7 +60,7 @@ namespace ralleNix
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(6152)]
-        void writeImage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ralleNix.IProtocol Protocol, [System.Runtime.InteropServices.InAttribute()] byte encodingMode, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] System.Array imageData, [System.Runtime.InteropServices.InAttribute()] uint retries = ((uint)(25)), [System.Runtime.InteropServices.InAttribute()] uint sleepBetweenRetries = ((uint)(50)));
+        void writeImage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ralleNix.IProtocol Protocol, [System.Runtime.InteropServices.InAttribute()] byte encodingMode, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_UI1)] System.Array imageData, [System.Runtime.InteropServices.InAttribute()] uint retries = 25, [System.Runtime.InteropServices.InAttribute()] uint sleepBetweenRetries = 50);
         
         /// <summary>
         /// UnmanagedType.Struct marshals the object argument as a VARIANT, so image can be any
