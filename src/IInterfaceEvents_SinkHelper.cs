@@ -1,10 +1,6 @@
 namespace ralleNix
 {
-	using System;
-	using System.Collections;
 	using System.Runtime.InteropServices;
-	using System.Runtime.InteropServices.ComTypes;
-	using System.Threading;
 
 	/// <summary>
 	/// COM-visible sink for the report interface. ClassInterfaceType.None means COM sees only the

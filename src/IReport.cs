@@ -1,10 +1,7 @@
 namespace ralleNix {
 	using System;
 	using System.Runtime.InteropServices;
-	using System.Runtime.InteropServices.ComTypes;
 	using System.Runtime.CompilerServices;
-	using Microsoft.Win32;
-	using System.Security;
 
 
 	/// <summary>

@@ -1,10 +1,7 @@
 namespace ralleNix
 {
 	using System;
-	using System.Collections;
 	using System.Runtime.InteropServices;
-	using System.Runtime.InteropServices.ComTypes;
-	using System.Threading;
 
 	/// <summary>
 	/// Sink for the second report-handler interface: the same six callbacks plus time-count

@@ -1,10 +1,7 @@
 namespace ralleNix
 {
 	using System;
-	using System.Collections;
 	using System.Runtime.InteropServices;
-	using System.Runtime.InteropServices.ComTypes;
-	using System.Threading;
 
 	/// <summary>
 	/// Sink for the first report-handler interface, with six callbacks for pen data, option pen

@@ -1,6 +1,4 @@
 namespace ralleNix {
-    using System;
-    using System.Runtime.InteropServices;
     
     
     /// <summary>

@@ -7,7 +7,6 @@ namespace ralleNix
 {
     using System;
     using System.Runtime.InteropServices;
-    using System.Collections;
 
     /// <summary>
     /// Sink handed to a connection point. Each callback method invokes its matching delegate field

@@ -1,9 +1,5 @@
 namespace ralleNix
 {
-    using System;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
-
     public enum ImageDataBlock_ : int
     {
         /// <summary>

@@ -1,9 +1,5 @@
 namespace ralleNix
 {
-    using System;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
-
     public enum InkState : int
     {
         InkState_Down = 2,

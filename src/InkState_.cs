@@ -1,9 +1,5 @@
 namespace ralleNix
 {
-    using System;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
-
     /// <summary>
     /// Single-bit flags that make up InkState values; keep each a distinct power of two so the
     /// combined states stay decodable.

@@ -1,9 +1,5 @@
 namespace ralleNix
 {
-    using System;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
-
     /// <summary>
     /// Direction bits 0x100 and 0x200 do not overlap, so a get and a set can be told apart when
     /// either is combined with a lower-order value.
