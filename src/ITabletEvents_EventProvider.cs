@@ -98,7 +98,7 @@ namespace ralleNix {
 						if (helper.m_onGetReportExceptionDelegate != null && helper.m_onGetReportExceptionDelegate.Equals(value)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							// count is the count before removal, so a value above 1 means other
+							// count is the list size before removal, so a value above 1 means other
 							// sinks remain and the connection stays open. Example: with one
 							// pen-data and one public-key handler, removing the pen handler sees 2
 							// and breaks; removing the public-key handler later sees 1 and
